@@ -909,6 +909,7 @@ namespace dalleno
 			Rectangle source = myButton.Bounds;
 			Rectangle destRect = new Rectangle(0, 0, img.Width, img.Height);
 			g.DrawImage(myPictureBox.Image, destRect, source, GraphicsUnit.Pixel);
+			g.Dispose();
 			myButton.BackgroundImage = img;
 		}
 
