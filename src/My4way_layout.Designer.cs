@@ -921,21 +921,20 @@ namespace dalleno
 		{
 			if ((keySelected & 1) == 0)
 			{
-				Color color2 = (key1Btn.ForeColor = Color.Orange);
+				key1Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 0;
 			}
 			else
 			{
-				Color color2 = (key1Btn.ForeColor = Color.Black);
+				key1Btn.ForeColor = Color.Black;
 			}
 			keySelected ^= 1;
 		}
 
 		private void selectCodeCbox_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			object codeItem = selectCodeCbox.SelectedItem;
 			selectCodeCbox.Visible = false;
 			string selectedCode;
 			if (selectCodeCbox.SelectedIndex < 16)
@@ -950,61 +949,61 @@ namespace dalleno
 			{
 				key1Btn.Text = selectedCode;
 				currentK1Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key1Btn.ForeColor = Color.Aqua);
+				key1Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 2) != 0)
 			{
 				key2Btn.Text = selectedCode;
 				currentK2Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key2Btn.ForeColor = Color.Aqua);
+				key2Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 4) != 0)
 			{
 				key3Btn.Text = selectedCode;
 				currentK3Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key3Btn.ForeColor = Color.Aqua);
+				key3Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 8) != 0)
 			{
 				key4Btn.Text = selectedCode;
 				currentK4Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key4Btn.ForeColor = Color.Aqua);
+				key4Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 0x10) != 0)
 			{
 				key5Btn.Text = selectedCode;
 				currentK5Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key5Btn.ForeColor = Color.Aqua);
+				key5Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 0x20) != 0)
 			{
 				key6Btn.Text = selectedCode;
 				currentK6Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key6Btn.ForeColor = Color.Aqua);
+				key6Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 0x40) != 0)
 			{
 				key7Btn.Text = selectedCode;
 				currentK7Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key7Btn.ForeColor = Color.Aqua);
+				key7Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 0x80) != 0)
 			{
 				key8Btn.Text = selectedCode;
 				currentK8Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key8Btn.ForeColor = Color.Aqua);
+				key8Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 0x100) != 0)
 			{
 				key9Btn.Text = selectedCode;
 				currentK9Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key9Btn.ForeColor = Color.Aqua);
+				key9Btn.ForeColor = Color.Aqua;
 			}
 			if ((keySelected & 0x200) != 0)
 			{
 				key10Btn.Text = selectedCode;
 				currentK10Code = selectCodeCbox.SelectedIndex;
-				Color color2 = (key10Btn.ForeColor = Color.Aqua);
+				key10Btn.ForeColor = Color.Aqua;
 			}
 			keySelected = 0;
 		}
@@ -1043,8 +1042,7 @@ namespace dalleno
 			key8Text = key8Btn.Text;
 			key9Text = key9Btn.Text;
 			key10Text = key10Btn.Text;
-			Color color2 = key1Btn.ForeColor;
-			defaultButtonBackColor = color2;
+			defaultButtonBackColor = key1Btn.ForeColor;
 			modifierBtn1.Text = selectModifierCbox.Items[currentM1Code].ToString();
 			modifierBtn2.Text = selectModifierCbox.Items[currentM2Code].ToString();
 			modifierBtn3.Text = selectModifierCbox.Items[currentM3Code].ToString();
@@ -1065,7 +1063,7 @@ namespace dalleno
 			modifier8Text = modifierBtn8.Text;
 			modifier9Text = modifierBtn9.Text;
 			modifier10Text = modifierBtn10.Text;
-			object color = (currentMBColour = modifierBtn1.BackColor);
+			currentMBColour = modifierBtn1.BackColor;
 			modSelected = 0;
 			keySelected = 0;
 		}
@@ -1140,7 +1138,7 @@ namespace dalleno
 		{
 			if ((keySelected & 2) == 0)
 			{
-				Color color2 = (key2Btn.ForeColor = Color.Orange);
+				key2Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 1;
@@ -1156,7 +1154,7 @@ namespace dalleno
 		{
 			if ((keySelected & 4) == 0)
 			{
-				Color color2 = (key3Btn.ForeColor = Color.Orange);
+				key3Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 2;
@@ -1172,7 +1170,7 @@ namespace dalleno
 		{
 			if ((keySelected & 8) == 0)
 			{
-				Color color2 = (key4Btn.ForeColor = Color.Orange);
+				key4Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 3;
@@ -1193,7 +1191,7 @@ namespace dalleno
 		{
 			if ((modSelected & 1) == 0)
 			{
-				Color color2 = (modifierBtn1.BackColor = Color.Orange);
+				modifierBtn1.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 0;
@@ -1209,7 +1207,7 @@ namespace dalleno
 		{
 			if ((modSelected & 2) == 0)
 			{
-				Color color2 = (modifierBtn2.BackColor = Color.Orange);
+				modifierBtn2.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 1;
@@ -1225,7 +1223,7 @@ namespace dalleno
 		{
 			if ((modSelected & 4) == 0)
 			{
-				Color color2 = (modifierBtn3.BackColor = Color.Orange);
+				modifierBtn3.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 2;
@@ -1241,7 +1239,7 @@ namespace dalleno
 		{
 			if ((modSelected & 8) == 0)
 			{
-				Color color2 = (modifierBtn4.BackColor = Color.Orange);
+				modifierBtn4.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 3;
@@ -1324,7 +1322,7 @@ namespace dalleno
 		{
 			if ((keySelected & 0x20) == 0)
 			{
-				Color color2 = (key6Btn.ForeColor = Color.Orange);
+				key6Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 5;
@@ -1340,7 +1338,7 @@ namespace dalleno
 		{
 			if ((keySelected & 0x10) == 0)
 			{
-				Color color2 = (key5Btn.ForeColor = Color.Orange);
+				key5Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 4;
@@ -1356,7 +1354,7 @@ namespace dalleno
 		{
 			if ((keySelected & 0x100) == 0)
 			{
-				Color color2 = (key9Btn.ForeColor = Color.Orange);
+				key9Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 8;
@@ -1372,7 +1370,7 @@ namespace dalleno
 		{
 			if ((keySelected & 0x200) == 0)
 			{
-				Color color2 = (key10Btn.ForeColor = Color.Orange);
+				key10Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 9;
@@ -1388,7 +1386,7 @@ namespace dalleno
 		{
 			if ((keySelected & 0x80) == 0)
 			{
-				Color color2 = (key8Btn.ForeColor = Color.Orange);
+				key8Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 7;
@@ -1404,7 +1402,7 @@ namespace dalleno
 		{
 			if ((keySelected & 0x40) == 0)
 			{
-				Color color2 = (key7Btn.ForeColor = Color.Orange);
+				key7Btn.ForeColor = Color.Orange;
 				selectCodeCbox.Visible = true;
 				selectModifierCbox.Visible = false;
 				selectedBtn = 6;
@@ -1420,7 +1418,7 @@ namespace dalleno
 		{
 			if ((modSelected & 0x20) == 0)
 			{
-				Color color2 = (modifierBtn6.BackColor = Color.Orange);
+				modifierBtn6.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 5;
@@ -1436,7 +1434,7 @@ namespace dalleno
 		{
 			if ((modSelected & 0x10) == 0)
 			{
-				Color color2 = (modifierBtn5.BackColor = Color.Orange);
+				modifierBtn5.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 4;
@@ -1452,7 +1450,7 @@ namespace dalleno
 		{
 			if ((modSelected & 0x100) == 0)
 			{
-				Color color2 = (modifierBtn9.BackColor = Color.Orange);
+				modifierBtn9.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 8;
@@ -1468,7 +1466,7 @@ namespace dalleno
 		{
 			if ((modSelected & 0x200) == 0)
 			{
-				Color color2 = (modifierBtn10.BackColor = Color.Orange);
+				modifierBtn10.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 9;
@@ -1484,7 +1482,7 @@ namespace dalleno
 		{
 			if ((modSelected & 0x80) == 0)
 			{
-				Color color2 = (modifierBtn8.BackColor = Color.Orange);
+				modifierBtn8.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 7;
@@ -1500,7 +1498,7 @@ namespace dalleno
 		{
 			if ((modSelected & 0x40) == 0)
 			{
-				Color color2 = (modifierBtn7.BackColor = Color.Orange);
+				modifierBtn7.BackColor = Color.Orange;
 				selectModifierCbox.Visible = true;
 				selectCodeCbox.Visible = false;
 				selectedMBtn = 6;
