@@ -1327,7 +1327,7 @@ namespace dalleno
 			{
 				key6Btn.ForeColor = defaultButtonBackColor;
 			}
-			keySelected ^= 32;
+			keySelected ^= 0x20;
 		}
 
 		private void key5Btn_Click(object sender, EventArgs e)
@@ -1343,7 +1343,7 @@ namespace dalleno
 			{
 				key5Btn.ForeColor = defaultButtonBackColor;
 			}
-			keySelected ^= 16;
+			keySelected ^= 0x10;
 		}
 
 		private void key9Btn_Click(object sender, EventArgs e)
@@ -1359,7 +1359,7 @@ namespace dalleno
 			{
 				key9Btn.ForeColor = defaultButtonBackColor;
 			}
-			keySelected ^= 256;
+			keySelected ^= 0x100;
 		}
 
 		private void key10Btn_Click(object sender, EventArgs e)
@@ -1375,7 +1375,7 @@ namespace dalleno
 			{
 				key10Btn.ForeColor = defaultButtonBackColor;
 			}
-			keySelected ^= 512;
+			keySelected ^= 0x200;
 		}
 
 		private void key8Btn_Click(object sender, EventArgs e)
@@ -1391,7 +1391,7 @@ namespace dalleno
 			{
 				key8Btn.ForeColor = defaultButtonBackColor;
 			}
-			keySelected ^= 128;
+			keySelected ^= 0x80;
 		}
 
 		private void key7Btn_Click(object sender, EventArgs e)
@@ -1407,7 +1407,7 @@ namespace dalleno
 			{
 				key7Btn.ForeColor = defaultButtonBackColor;
 			}
-			keySelected ^= 64;
+			keySelected ^= 0x40;
 		}
 
 		private void modifierBtn6_Click(object sender, EventArgs e)
@@ -1423,7 +1423,7 @@ namespace dalleno
 			{
 				modifierBtn6.BackColor = currentMBColour;
 			}
-			modSelected ^= 32;
+			modSelected ^= 0x20;
 		}
 
 		private void modifierBtn5_Click(object sender, EventArgs e)
@@ -1439,7 +1439,7 @@ namespace dalleno
 			{
 				modifierBtn5.BackColor = currentMBColour;
 			}
-			modSelected ^= 16;
+			modSelected ^= 0x10;
 		}
 
 		private void modifierBtn9_Click(object sender, EventArgs e)
@@ -1455,7 +1455,7 @@ namespace dalleno
 			{
 				modifierBtn9.BackColor = currentMBColour;
 			}
-			modSelected ^= 256;
+			modSelected ^= 0x100;
 		}
 
 		private void modifierBtn10_Click(object sender, EventArgs e)
@@ -1471,7 +1471,7 @@ namespace dalleno
 			{
 				modifierBtn10.BackColor = currentMBColour;
 			}
-			modSelected ^= 512;
+			modSelected ^= 0x200;
 		}
 
 		private void modifierBtn8_Click(object sender, EventArgs e)
@@ -1487,7 +1487,7 @@ namespace dalleno
 			{
 				modifierBtn8.BackColor = currentMBColour;
 			}
-			modSelected ^= 128;
+			modSelected ^= 0x80;
 		}
 
 		private void modifierBtn7_Click(object sender, EventArgs e)
@@ -1503,7 +1503,7 @@ namespace dalleno
 			{
 				modifierBtn7.BackColor = currentMBColour;
 			}
-			modSelected ^= 64;
+			modSelected ^= 0x40;
 		}
 
 		private void button5_Click(object sender, EventArgs e)
