@@ -896,8 +896,8 @@ namespace dalleno
 
 		public void EmbedButtonInEzKeyPicture(Button myButton, PictureBox myPictureBox)
 		{
-			Point myPictureBoxPoint = this.PointToScreen(myButton.Location);
-			Point buttonRelativePoint = myPictureBox.PointToClient(myPictureBoxPoint);
+			Point buttonScreenPoint = this.PointToScreen(myButton.Location);
+			Point buttonRelativePoint = myPictureBox.PointToClient(buttonScreenPoint);
 			myButton.Parent = myPictureBox;
 			myButton.Location = buttonRelativePoint;
 			Image img = new Bitmap(myButton.Width, myButton.Height);
